@@ -35,5 +35,15 @@ namespace CyborgKeyboard.Tests
             Assert.Equal("Cyborg Keyboard", controller.GetName(null));
             Assert.Equal(Brand.Logitech, controller.GetBranding(null));
         }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("no-such-skin")]
+        public void ImagesAreTheDefaultSkinsPicture(string skinID)
+        {
+            ControllerBase controller = new Controller();
+            Assert.Equal(new Size(64, 32), controller.GetImage1(skinID).Size);
+            Assert.Equal(new Size(64, 32), controller.GetImage2(skinID).Size);
+        }
     }
 }
