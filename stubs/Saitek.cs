@@ -1,4 +1,4 @@
-// A plain stand-in for the host program's SDK, which can't be had: only what src/Controller.cs uses.
+// A plain stand-in for the host program's SDK, which can't be had.
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.IO;
@@ -53,7 +53,7 @@ namespace Saitek.Helpers
             IsValidResource = assembly.GetManifestResourceNames().Any(n => n.StartsWith(resourceNamespace + "."));
         }
 
-        public bool IsValidResource { get; private set; }
+        public readonly bool IsValidResource;
     }
 
     public static class GeneralHelpers
@@ -64,7 +64,6 @@ namespace Saitek.Helpers
         }
     }
 
-    // The host's renderer is not rebuilt: this view only keeps what the plug-in asked for.
     public class ProfileView : IProfileView
     {
         public string Module, ResourceNamespace, Icon;

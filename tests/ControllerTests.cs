@@ -28,20 +28,14 @@ namespace CyborgKeyboard.Tests
             Assert.Equal(Color.Black, views[0].BackColor);
         }
 
-        [Fact]
-        public void NameAndBrand()
-        {
-            ControllerBase controller = new Controller();
-            Assert.Equal("Cyborg Keyboard", controller.GetName(null));
-            Assert.Equal(Brand.Logitech, controller.GetBranding(null));
-        }
-
         [Theory]
         [InlineData(null)]
         [InlineData("no-such-skin")]
-        public void ImagesAreTheDefaultSkinsPicture(string skinID)
+        public void NameBrandAndPicture(string skinID)
         {
             ControllerBase controller = new Controller();
+            Assert.Equal("Cyborg Keyboard", controller.GetName(skinID));
+            Assert.Equal(Brand.Logitech, controller.GetBranding(skinID));
             Assert.Equal(new Size(64, 32), controller.GetImage1(skinID).Size);
             Assert.Equal(new Size(64, 32), controller.GetImage2(skinID).Size);
         }
