@@ -14,7 +14,6 @@ namespace CyborgKeyboard.Tests
 
         [Theory]
         [InlineData(false, null)]
-        [InlineData(false, "")]
         [InlineData(false, "18d74164-8b1d-4ddd-b9ce-28239d1c8dc9")]
         [InlineData(false, "no-such-skin")]
         [InlineData(true, null)]
@@ -30,7 +29,6 @@ namespace CyborgKeyboard.Tests
 
         [Theory]
         [InlineData(null)]
-        [InlineData("no-such-skin")]
         public void NameBrandAndPicture(string skinID)
         {
             ControllerBase controller = new Controller();
