@@ -30,14 +30,14 @@ namespace CyborgKeyboard
             // A skin id maps to a resource namespace by prefixing "_" and turning hyphens into
             // underscores, so "ab-cd" becomes "CyborgKeyboard._ab_cd". A null or empty id uses the
             // default skin.
-            string t = string.IsNullOrEmpty(skinId) ? Namespace + "." + defaultSkinID:Namespace + "." + "_" + skinId.Replace('-', '_');
-            ViewInterface vi = new ViewInterface(Assembly.GetExecutingAssembly(), t);
+            string resourceNamespace = string.IsNullOrEmpty(skinId) ? Namespace + "." + defaultSkinID:Namespace + "." + "_" + skinId.Replace('-', '_');
+            ViewInterface vi = new ViewInterface(Assembly.GetExecutingAssembly(), resourceNamespace);
             // An unknown skin falls back to the default skin's resources.
             if (!vi.IsValidResource)
-                t = Namespace + "." + defaultSkinID;
+                resourceNamespace = Namespace + "." + defaultSkinID;
 
             views.Clear();
-            IProfileView view = ViewHelpers.GetInitializedView("BmpView.dll", t, null, t + ".cyborg_keyboard.ico");
+            IProfileView view = ViewHelpers.GetInitializedView("BmpView.dll", resourceNamespace, null, resourceNamespace + ".cyborg_keyboard.ico");
             if (view != null)
             {
                 view.BackColor = Color.Black;
@@ -61,10 +61,10 @@ namespace CyborgKeyboard
         public override Bitmap GetImage1(string skinID)
         {
             Bitmap image = base.GetImage1(skinID);
-            string t = Namespace + "." + defaultSkinID;
+            string resourceNamespace = Namespace + "." + defaultSkinID;
             // The default skin's picture is used whatever skinID is given. The base image is kept
             // if the resource is absent.
-            var stream = GeneralHelpers.OpenAssemblyStream(t + ".cyb_Keyboard.png", Assembly.GetExecutingAssembly());
+            var stream = GeneralHelpers.OpenAssemblyStream(resourceNamespace + ".cyb_Keyboard.png", Assembly.GetExecutingAssembly());
             if (null != stream)
                 image = new Bitmap(stream);
             return image;
