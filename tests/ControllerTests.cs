@@ -27,15 +27,14 @@ namespace CyborgKeyboard.Tests
             Assert.Equal(Color.Black, views[0].BackColor);
         }
 
-        [Theory]
-        [InlineData(null)]
-        public void NameBrandAndPicture(string skinID)
+        [Fact]
+        public void NameBrandAndPicture()
         {
             ControllerBase controller = new Controller();
-            Assert.Equal("Cyborg Keyboard", controller.GetName(skinID));
-            Assert.Equal(Brand.Logitech, controller.GetBranding(skinID));
-            Assert.Equal(new Size(64, 32), controller.GetImage1(skinID).Size);
-            Assert.Equal(new Size(64, 32), controller.GetImage2(skinID).Size);
+            Assert.Equal("Cyborg Keyboard", controller.GetName(null));
+            Assert.Equal(Brand.Logitech, controller.GetBranding(null));
+            Assert.Equal(new Size(64, 32), controller.GetImage1(null).Size);
+            Assert.Equal(new Size(64, 32), controller.GetImage2(null).Size);
         }
     }
 }
